@@ -265,8 +265,8 @@ namespace SaveMyManager {
                 SaveUserButton.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
                 SaveUserButton.Click += new EventHandler(baSaveUserClick);
                 pSaveUsers.Controls.Add(SaveUserButton);
-                SMUser su = new SMUser(tbSaveUser.Text);
-                FullSave.userlist[SaveUserButton.Text.ToLower()] = su;
+                SMUser newUser = new SMUser(tbSaveUser.Text);
+                FullSave.userlist[SaveUserButton.Text.ToLower()] = newUser;
             }
 
             if (tbSaveHour.Text.Length < 1)

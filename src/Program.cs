@@ -1,0 +1,11 @@
+namespace SaveMyManager {
+    using System;
+    using System.Windows.Forms;
+
+    static class Program {
+        [STAThread]
+        static void Main() {
+            Application.Run(new mainWindow());
+        }
+    }
+}
