@@ -58,6 +58,7 @@ namespace SaveMyManager
                     // Recomputes safety, so dropping below savesNeeded makes the character unsafe
                     // again.
                     c.safe = (c.savelist.Count < savesNeeded) ? false : true;
+                    countSafe();
                     // True only if the save came out of the character, user and global lists.
                     return worked && savelist.Remove(s);
                 }

@@ -39,8 +39,9 @@ namespace SaveMyManager
                 string nextsavestr;
                 foreach (SMSave s in savelist)
                 {
-                    // Case-sensitive here, unlike the lower-cased dictionary lookups.
-                    if (s.chara == newSave.chara)
+                    // Compares the characters the two names resolve to, so another case or alias
+                    // of the same character counts too.
+                    if (FullSave.charalist[s.chara.ToLower()] == FullSave.charalist[newSave.chara.ToLower()])
                         return String.Format("Invalid: {0} already saved {1}.", s.user, s.chara);
                     // Times are seconds from getTime, so 3600 is one hour either side of the new
                     // save, not only before it.
