@@ -101,8 +101,8 @@ namespace SaveMyManager {
             tbPostUnsafe.Clear();
             // Unsafe total is the character count minus the safe count, not a count of the
             // characters listed below.
-            tbPostUnsafe.AppendText(string.Format("<b>Unsafe: {0}</b>\n", FullSave.numCharas - FullSave.safe));
-            tbPostUnsafe.AppendText("\n");
+            tbPostUnsafe.AppendText(string.Format("<b>Unsafe: {0}</b>\r\n", FullSave.numCharas - FullSave.safe));
+            tbPostUnsafe.AppendText("\r\n");
             bool b = false;
             foreach (SMCat cat in FullSave.catlist) {
                 b = false;
@@ -110,29 +110,29 @@ namespace SaveMyManager {
                     if (chara.safe)
                         continue;
                     b = true;
-                    tbPostUnsafe.AppendText(string.Format("[{0}] {1}\n", chara.savelist.Count, chara.fullname));
+                    tbPostUnsafe.AppendText(string.Format("[{0}] {1}\r\n", chara.savelist.Count, chara.fullname));
                 }
                 // A blank line follows each category only when it listed at least one character,
                 // so empty categories leave no gap.
                 if (b)
-                    tbPostUnsafe.AppendText("\n");
+                    tbPostUnsafe.AppendText("\r\n");
             }
             tbPostUnsafe.AppendText(string.Format("<i>as of post #{0}</i>", nudLastPost.Value));
 
 
             tbPostSafe.Clear();
-            tbPostSafe.AppendText(string.Format("<b>Safe: {0}</b>\n", FullSave.safe));
-            tbPostSafe.AppendText("\n");
+            tbPostSafe.AppendText(string.Format("<b>Safe: {0}</b>\r\n", FullSave.safe));
+            tbPostSafe.AppendText("\r\n");
             foreach (SMCat cat in FullSave.catlist) {
                 b = false;
                 foreach (SMChara chara in cat.charalist) {
                     if (!chara.safe)
                         continue;
                     b = true;
-                    tbPostSafe.AppendText(string.Format("[{0}] {1}\n", chara.savelist.Count, chara.fullname));
+                    tbPostSafe.AppendText(string.Format("[{0}] {1}\r\n", chara.savelist.Count, chara.fullname));
                 }
                 if (b)
-                    tbPostSafe.AppendText("\n");
+                    tbPostSafe.AppendText("\r\n");
             }
             tbPostSafe.AppendText(string.Format("<i>as of post #{0}</i>", nudLastPost.Value));
         }

@@ -75,10 +75,10 @@ namespace SaveMyManager.Tests {
                 w.Tab("tabPost");
                 w.Get<NumericUpDown>("nudLastPost").Value = 7;
                 w.Click("bPostUpdate");
-                Assert.Equal("<b>Unsafe: 3</b>\n\n[1] Bram Stoke\n[0] Cora Lynn\n\n[0] Dax Moreno\n\n<i>as of post #7</i>",
-                    w.Get<TextBox>("tbPostUnsafe").Text.Replace("\r\n", "\n"));
-                Assert.Equal("<b>Safe: 1</b>\n\n[2] Aria Vell\n\n<i>as of post #7</i>",
-                    w.Get<TextBox>("tbPostSafe").Text.Replace("\r\n", "\n"));
+                Assert.Equal("<b>Unsafe: 3</b>\r\n\r\n[1] Bram Stoke\r\n[0] Cora Lynn\r\n\r\n[0] Dax Moreno\r\n\r\n<i>as of post #7</i>",
+                    w.Get<TextBox>("tbPostUnsafe").Text);
+                Assert.Equal("<b>Safe: 1</b>\r\n\r\n[2] Aria Vell\r\n\r\n<i>as of post #7</i>",
+                    w.Get<TextBox>("tbPostSafe").Text);
             }
         }
 
