@@ -45,8 +45,7 @@ namespace SaveMyManager
                         return String.Format("Invalid: {0} already saved {1}.", s.user, s.chara);
                     // Times are seconds from getTime, so 3600 is one hour either side of the new
                     // save, not only before it.
-                    int absDistOvfl = Math.Abs(newSave.getTime() - s.getTime());
-                    if (absDistOvfl < 3600)
+                    if (Math.Abs(newSave.getTime() - s.getTime()) < 3600)
                     {
                         sSaved.Add(s);
                         // With savesPerHour 2, two existing saves within the hour block a third;
