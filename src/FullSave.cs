@@ -57,7 +57,7 @@ namespace SaveMyManager
                     worked &= u.savelist.Remove(s);
                     // Recomputes safety, so dropping below savesNeeded makes the character unsafe
                     // again.
-                    c.safe = (c.savelist.Count < savesNeeded) ? false : true;
+                    c.safe = c.savelist.Count >= savesNeeded;
                     countSafe();
                     // True only if the save came out of the character, user and global lists.
                     return worked && savelist.Remove(s);
