@@ -297,7 +297,7 @@ namespace SaveMyManager {
                 // a save.
                 sc.safe = sc.savelist.Count >= FullSave.savesNeeded;
                 FullSave.savelist.Add(ss);
-                SetMsg((string.Format("Made Save: {0} - [{1}] {2}", ss.ToString(), sc.savelist.Count, sc.shortname)));
+                SetMsg(string.Format("Made Save: {0} - [{1}] {2}", ss.ToString(), sc.savelist.Count, sc.shortname));
                 Button SaveButton = new Button();
                 SaveButton.Text = ss.ToString();
                 SaveButton.Font = new System.Drawing.Font("Arial", 12, System.Drawing.FontStyle.Bold);
@@ -319,7 +319,7 @@ namespace SaveMyManager {
             // buttons share that text only the first one is removed.
             foreach (Button b in pSaveBox.Controls) {
                 if (b.Text == save) {
-                    SetMsg(("Removed Save: " + save));
+                    SetMsg("Removed Save: " + save);
                     // The save is removed from the data before its button, and the loop returns at
                     // once because the panel's control collection was just changed while it was
                     // being enumerated.
