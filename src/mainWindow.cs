@@ -103,18 +103,18 @@ namespace SaveMyManager {
             // characters listed below.
             tbPostUnsafe.AppendText(string.Format("<b>Unsafe: {0}</b>\r\n", FullSave.numCharas - FullSave.safe));
             tbPostUnsafe.AppendText("\r\n");
-            bool b = false;
+            bool listedAny = false;
             foreach (SMCat cat in FullSave.catlist) {
-                b = false;
+                listedAny = false;
                 foreach (SMChara chara in cat.charalist) {
                     if (chara.safe)
                         continue;
-                    b = true;
+                    listedAny = true;
                     tbPostUnsafe.AppendText(string.Format("[{0}] {1}\r\n", chara.savelist.Count, chara.fullname));
                 }
                 // A blank line follows each category only when it listed at least one character,
                 // so empty categories leave no gap.
-                if (b)
+                if (listedAny)
                     tbPostUnsafe.AppendText("\r\n");
             }
             tbPostUnsafe.AppendText(string.Format("<i>as of post #{0}</i>", nudLastPost.Value));
@@ -124,14 +124,14 @@ namespace SaveMyManager {
             tbPostSafe.AppendText(string.Format("<b>Safe: {0}</b>\r\n", FullSave.safe));
             tbPostSafe.AppendText("\r\n");
             foreach (SMCat cat in FullSave.catlist) {
-                b = false;
+                listedAny = false;
                 foreach (SMChara chara in cat.charalist) {
                     if (!chara.safe)
                         continue;
-                    b = true;
+                    listedAny = true;
                     tbPostSafe.AppendText(string.Format("[{0}] {1}\r\n", chara.savelist.Count, chara.fullname));
                 }
-                if (b)
+                if (listedAny)
                     tbPostSafe.AppendText("\r\n");
             }
             tbPostSafe.AppendText(string.Format("<i>as of post #{0}</i>", nudLastPost.Value));
@@ -288,8 +288,8 @@ namespace SaveMyManager {
             SMSave ss = new SMSave(tbSaveChara.Text, tbSaveUser.Text, time);
             // The user decides whether the save is allowed; any text other than exactly "Valid."
             // is treated as a refusal and shown in the console as is.
-            string bl = su.canSave(ss);
-            if (bl == "Valid.") {
+            string verdict = su.canSave(ss);
+            if (verdict == "Valid.") {
                 sc.savelist.Add(ss);
                 su.savelist.Add(ss);
                 // Safe status compares against the current saves-needed setting, so changing that
@@ -311,7 +311,7 @@ namespace SaveMyManager {
                 // reflect the new save.
                 FullSave.countSafe();
             } else
-                SetMsg(bl);
+                SetMsg(verdict);
         }
 
         private void RemoveSButton(string save) {
