@@ -55,7 +55,7 @@ namespace SaveMyManager {
             InitializeComponent();
         }
 
-        private void Form1_Load(object sender, EventArgs e) {
+        private void mainWindow_Load(object sender, EventArgs e) {
             bool checkfiles = File.Exists("charas.txt");
             checkfiles &= File.Exists("users.txt");
 
@@ -846,7 +846,7 @@ namespace SaveMyManager {
             this.MinimumSize = new System.Drawing.Size(1600, 900);
             this.Name = "mainWindow";
             this.Text = "SaveMy Manager";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.mainWindow_Load);
             this.tabCont.ResumeLayout(false);
             this.tabUpdate.ResumeLayout(false);
             this.pSaveTime.ResumeLayout(false);
