@@ -303,7 +303,7 @@ namespace SaveMyManager {
                 SaveButton.Font = new System.Drawing.Font("Arial", 12, System.Drawing.FontStyle.Bold);
                 SaveButton.Size = new System.Drawing.Size(300, 50);
                 SaveButton.BackColor = System.Drawing.Color.BurlyWood;
-                SaveButton.Click += new EventHandler(RemoveSaveButton);
+                SaveButton.Click += new EventHandler(SaveButtonClick);
                 pSaveBox.Controls.Add(SaveButton);
                 if (sc.savelist.Count >= FullSave.savesNeeded)
                     sc.safe = true;
@@ -314,7 +314,7 @@ namespace SaveMyManager {
                 SetMsg(verdict);
         }
 
-        private void RemoveSButton(string save) {
+        private void RemoveSave(string save) {
             // Save buttons are matched by their text, which is the save's string form; if two
             // buttons share that text only the first one is removed.
             foreach (Button b in pSaveBox.Controls) {
@@ -332,7 +332,7 @@ namespace SaveMyManager {
             SetMsg($"Save [{save}] not found.");
         }
 
-        private void RemoveSaveButton(object sender, EventArgs e) {
+        private void SaveButtonClick(object sender, EventArgs e) {
             tbRemoveSave.Text = ((Button) sender).Text;
         } 
 
@@ -351,7 +351,7 @@ namespace SaveMyManager {
         }
 
         private void bRemoveSave_Click(object sender, EventArgs e) {
-            RemoveSButton(tbRemoveSave.Text);
+            RemoveSave(tbRemoveSave.Text);
         }
 
         private void bSetSettings_Click(object sender, EventArgs e) {
