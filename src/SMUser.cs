@@ -36,7 +36,7 @@ namespace SaveMyManager
             else
             {
                 List<SMSave> sSaved = new List<SMSave>();
-                string nextsavestr;
+                string savedliststr;
                 foreach (SMSave s in savelist)
                 {
                     // Compares the characters the two names resolve to, so another case or alias
@@ -52,10 +52,10 @@ namespace SaveMyManager
                         // the message lists those saves.
                         if (sSaved.Count >= FullSave.savesPerHour)
                         {
-                            nextsavestr = "[";
+                            savedliststr = "[";
                             for (int i = 0; i < sSaved.Count; i++)
-                                nextsavestr += sSaved[i].ToString("chara") + ((i == sSaved.Count - 1)?"]":", ");
-                            return String.Format("Invalid: Saved within {1}", newSave, nextsavestr);
+                                savedliststr += sSaved[i].ToString("chara") + ((i == sSaved.Count - 1)?"]":", ");
+                            return String.Format("Invalid: Saved within {1}", newSave, savedliststr);
                         }
                     }
                 }
